@@ -1,3 +1,5 @@
+using MiriTro.ShippingServiceAPI;
+
 namespace MiriTro.PrintingService {
     [System.Serializable()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]

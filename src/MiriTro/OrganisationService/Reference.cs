@@ -1,3 +1,5 @@
+using MiriTro.PrintingService;
+
 namespace MiriTro.OrganisationService {
     /// <summary>
     /// Data contract for an organisational unit. The explicit Name and Namespace fix its identity

@@ -1,3 +1,5 @@
+using MiriTro.PrintingService;
+
 namespace MiriTro.ShippingServiceAPI {
     
     

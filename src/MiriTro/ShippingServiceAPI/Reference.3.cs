@@ -1,3 +1,5 @@
+using MiriTro.PrintingService;
+
 namespace MiriTro.ShippingServiceAPI {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -170,15 +172,15 @@ namespace MiriTro.ShippingServiceAPI {
         public bool createReturnShipment;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://Core.Model", Order=7)]
-        public MiriTro.ShippingServiceAPI.Printer printer;
+        public MiriTro.PrintingService.Printer printer;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://Core.Model", Order=8)]
-        public MiriTro.ShippingServiceAPI.Printer returnLabelPrinter;
+        public MiriTro.PrintingService.Printer returnLabelPrinter;
         
         public ShipmentImportAndPrintLabelReturnNewColloListRequest() {
         }
         
-        public ShipmentImportAndPrintLabelReturnNewColloListRequest(int clientID, int orgunitID, string languageID, int functionalClientID, string clientName, MiriTro.ShippingServiceAPI.Shipment shipment, bool createReturnShipment, MiriTro.ShippingServiceAPI.Printer printer, MiriTro.ShippingServiceAPI.Printer returnLabelPrinter) {
+        public ShipmentImportAndPrintLabelReturnNewColloListRequest(int clientID, int orgunitID, string languageID, int functionalClientID, string clientName, MiriTro.ShippingServiceAPI.Shipment shipment, bool createReturnShipment, MiriTro.PrintingService.Printer printer, MiriTro.PrintingService.Printer returnLabelPrinter) {
             this.clientID = clientID;
             this.orgunitID = orgunitID;
             this.languageID = languageID;
@@ -242,15 +244,15 @@ namespace MiriTro.ShippingServiceAPI {
         public bool createReturnShipment;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://Core.Model", Order=7)]
-        public MiriTro.ShippingServiceAPI.Printer printer;
+        public MiriTro.PrintingService.Printer printer;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://Core.Model", Order=8)]
-        public MiriTro.ShippingServiceAPI.Printer returnLabelPrinter;
+        public MiriTro.PrintingService.Printer returnLabelPrinter;
         
         public ShipmentImportAndReturnLabelDataForNewColliRequest() {
         }
         
-        public ShipmentImportAndReturnLabelDataForNewColliRequest(int clientID, int orgunitID, string languageID, int functionalClientID, string clientName, MiriTro.ShippingServiceAPI.Shipment shipment, bool createReturnShipment, MiriTro.ShippingServiceAPI.Printer printer, MiriTro.ShippingServiceAPI.Printer returnLabelPrinter) {
+        public ShipmentImportAndReturnLabelDataForNewColliRequest(int clientID, int orgunitID, string languageID, int functionalClientID, string clientName, MiriTro.ShippingServiceAPI.Shipment shipment, bool createReturnShipment, MiriTro.PrintingService.Printer printer, MiriTro.PrintingService.Printer returnLabelPrinter) {
             this.clientID = clientID;
             this.orgunitID = orgunitID;
             this.languageID = languageID;

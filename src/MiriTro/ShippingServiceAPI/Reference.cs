@@ -59,10 +59,10 @@ namespace MiriTro.ShippingServiceAPI {
         private string UserCreatedUserNameField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private MiriTro.ShippingServiceAPI.ThirdPartyApplication ThirdPartyApplicationField;
+        private MiriTro.PrintingService.ThirdPartyApplication ThirdPartyApplicationField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private MiriTro.ShippingServiceAPI.OrgUnit OrgUnitField;
+        private MiriTro.OrganisationService.OrgUnit OrgUnitField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -283,7 +283,7 @@ namespace MiriTro.ShippingServiceAPI {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=16)]
-        public MiriTro.ShippingServiceAPI.ThirdPartyApplication ThirdPartyApplication {
+        public MiriTro.PrintingService.ThirdPartyApplication ThirdPartyApplication {
             get {
                 return this.ThirdPartyApplicationField;
             }
@@ -296,7 +296,7 @@ namespace MiriTro.ShippingServiceAPI {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=17)]
-        public MiriTro.ShippingServiceAPI.OrgUnit OrgUnit {
+        public MiriTro.OrganisationService.OrgUnit OrgUnit {
             get {
                 return this.OrgUnitField;
             }

@@ -1,3 +1,6 @@
+using MiriTro.PrintingService;
+using OrgUnit = MiriTro.OrganisationService.OrgUnit;
+
 namespace MiriTro.ShippingServiceAPI
 {
     using System.Runtime.Serialization;

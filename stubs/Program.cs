@@ -1,0 +1,29 @@
+// Starts the stand-ins of stubs/ together: the central printing service (SOAP), the SMTP server and
+// a network printer. See README.md for the command line.
+using System;
+using System.IO;
+using System.Threading;
+using Microsoft.Extensions.Configuration;
+
+namespace MiriTro.Stubs {
+    public static class Program {
+
+        public static void Main (string[] args) {
+            var settings = new ConfigurationBuilder().AddCommandLine(args).Build();
+            var queueFolder = Path.GetFullPath(settings["queue"] ?? "queue");
+            var mailFolder = Path.GetFullPath(settings["mails"] ?? "mails");
+            var printerFolder = Path.GetFullPath(settings["printed"] ?? "printed");
+            using (var stop = new CancellationTokenSource()) {
+                var printingService = PrintingServiceStandIn.Start(queueFolder, int.Parse(settings["soap-port"] ?? "8731"), TimeSpan.FromSeconds(3));
+                printingService.Lifetime.ApplicationStopping.Register(stop.Cancel);
+                var smtp = SmtpStandIn.Start(int.Parse(settings["smtp-port"] ?? "2525"), mailFolder, settings["smtp-user"], settings["smtp-password"], stop.Token);
+                var printer = PrinterStandIn.Start(int.Parse(settings["printer-port"] ?? "9100"), printerFolder, stop.Token);
+                Console.WriteLine("Stand-ins ready: queue " + queueFolder + ", mails " + mailFolder + ", printed " + printerFolder + ". Ctrl+C stops them.");
+                stop.Token.WaitHandle.WaitOne();
+                printingService.StopAsync().GetAwaiter().GetResult();
+                smtp.Wait();
+                printer.Wait();
+            }
+        }
+    }
+}

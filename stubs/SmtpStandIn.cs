@@ -1,0 +1,75 @@
+// Stand-in for the SMTP server that the mails are sent through, built on the SmtpServer package.
+// Each message it receives is saved as an .eml file in its mail folder, headed by an X-Envelope-To
+// line with the envelope's recipients (Bcc among them). When a user name and password are given,
+// a client must log in with them before it sends; without them no login is needed.
+using System;
+using System.Buffers;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
+using SmtpServer;
+using SmtpServer.Authentication;
+using SmtpServer.Protocol;
+using SmtpServer.Storage;
+
+namespace MiriTro.Stubs {
+    public static class SmtpStandIn {
+
+        /// <summary>
+        /// Listens on 127.0.0.1:port until stop is cancelled.
+        /// </summary>
+        public static Task Start (int port, string mailFolder, string user, string password, CancellationToken stop) {
+            Directory.CreateDirectory(mailFolder);
+            var options = new SmtpServerOptionsBuilder()
+                .ServerName("localhost")
+                .Endpoint(endpoint => endpoint.Endpoint(new IPEndPoint(IPAddress.Loopback, port)).AllowUnsecureAuthentication(true).AuthenticationRequired(user != null))
+                .Build();
+            var services = new SmtpServer.ComponentModel.ServiceProvider();
+            services.Add(new EmlStore(mailFolder));
+            services.Add(new Authenticator(user, password));
+            return new SmtpServer.SmtpServer(options, services).StartAsync(stop);
+        }
+
+        private class EmlStore : MessageStore {
+            private readonly string _mailFolder;
+
+            public EmlStore (string mailFolder) {
+                _mailFolder = mailFolder;
+            }
+
+            public override async Task<SmtpResponse> SaveAsync (ISessionContext context, IMessageTransaction transaction, ReadOnlySequence<byte> buffer, CancellationToken cancellationToken) {
+                var name = DateTime.UtcNow.ToString("yyyyMMddHHmmssfff") + "-" + Guid.NewGuid().ToString("N") + ".eml";
+                var temporary = Path.Combine(_mailFolder, name + ".part");
+                using (var file = File.Create(temporary)) {
+                    var envelope = Encoding.ASCII.GetBytes("X-Envelope-To: " + string.Join(", ", transaction.To.Select(x => x.User + "@" + x.Host)) + "\r\n");
+                    await file.WriteAsync(envelope, cancellationToken);
+                    foreach (var segment in buffer) {
+                        await file.WriteAsync(segment, cancellationToken);
+                    }
+                }
+                File.Move(temporary, Path.Combine(_mailFolder, name));
+                Console.WriteLine("SMTP: message from " + transaction.From.User + "@" + transaction.From.Host + " saved as " + name);
+                return SmtpResponse.Ok;
+            }
+        }
+
+        private class Authenticator : UserAuthenticator {
+            private readonly string _user;
+            private readonly string _password;
+
+            public Authenticator (string user, string password) {
+                _user = user;
+                _password = password;
+            }
+
+            public override Task<bool> AuthenticateAsync (ISessionContext context, string user, string password, CancellationToken cancellationToken) {
+                var accepted = _user == null || (user == _user && password == _password);
+                Console.WriteLine("SMTP: login of " + user + (accepted ? " accepted" : " refused"));
+                return Task.FromResult(accepted);
+            }
+        }
+    }
+}
