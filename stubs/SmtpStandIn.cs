@@ -1,7 +1,7 @@
 // Stand-in for the SMTP server that the mails are sent through, built on the SmtpServer package.
 // Each message it receives is saved as an .eml file in its mail folder, headed by an X-Envelope-To
-// line with the envelope's recipients (Bcc among them). When a user name and password are given,
-// a client must log in with them before it sends; without them no login is needed.
+// line with the envelope's recipients (Bcc among them). A client may send without logging in; when
+// a user name and password are given, a login must use them, else any login passes.
 using System;
 using System.Buffers;
 using System.IO;
@@ -25,7 +25,7 @@ namespace MiriTro.Stubs {
             Directory.CreateDirectory(mailFolder);
             var options = new SmtpServerOptionsBuilder()
                 .ServerName("localhost")
-                .Endpoint(endpoint => endpoint.Endpoint(new IPEndPoint(IPAddress.Loopback, port)).AllowUnsecureAuthentication(true).AuthenticationRequired(user != null))
+                .Endpoint(endpoint => endpoint.Endpoint(new IPEndPoint(IPAddress.Loopback, port)).AllowUnsecureAuthentication(true))
                 .Build();
             var services = new SmtpServer.ComponentModel.ServiceProvider();
             services.Add(new EmlStore(mailFolder));
