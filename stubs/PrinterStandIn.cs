@@ -24,7 +24,7 @@ namespace MiriTro.Stubs {
                         using (var client = await listener.AcceptTcpClientAsync(stop))
                         using (var received = new MemoryStream()) {
                             await client.GetStream().CopyToAsync(received, stop);
-                            var name = "job-" + Interlocked.Increment(ref jobs) + ".prn";
+                            var name = "job-" + (++jobs) + ".prn";
                             File.WriteAllBytes(Path.Combine(folder, name + ".part"), received.ToArray());
                             File.Move(Path.Combine(folder, name + ".part"), Path.Combine(folder, name));
                             Console.WriteLine("Printer: " + received.Length + " bytes saved as " + name);

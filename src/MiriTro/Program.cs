@@ -8,10 +8,12 @@ namespace MiriTro {
     public static class Program {
 
         public static void Main (string[] args) {
-            using (var stop = new CancellationTokenSource())
-            using (PosixSignalRegistration.Create(PosixSignal.SIGINT, context => { context.Cancel = true; stop.Cancel(); }))
-            using (PosixSignalRegistration.Create(PosixSignal.SIGTERM, context => { context.Cancel = true; stop.Cancel(); })) {
-                Run(ConfigurationManager.AppSettings, stop.Token);
+            using (var stop = new CancellationTokenSource()) {
+                Action<PosixSignalContext> onSignal = context => { context.Cancel = true; stop.Cancel(); };
+                using (PosixSignalRegistration.Create(PosixSignal.SIGINT, onSignal))
+                using (PosixSignalRegistration.Create(PosixSignal.SIGTERM, onSignal)) {
+                    Run(ConfigurationManager.AppSettings, stop.Token);
+                }
             }
         }
 
