@@ -30,10 +30,10 @@ namespace MiriTro.Stubs {
         }
 
         /// <summary>
-        /// Serves the stand-in at http://127.0.0.1:port/PrintingService.svc until the returned
-        /// application is stopped.
+        /// Serves the stand-in at http://127.0.0.1:port/PrintingService.svc, and the sign-in stand-in at
+        /// http://127.0.0.1:port/oauth/token, until the returned application is stopped.
         /// </summary>
-        public static WebApplication Start (string queueFolder, int port, TimeSpan emptyWait) {
+        public static WebApplication Start (string queueFolder, int port, TimeSpan emptyWait, SignInStandIn signIn) {
             var builder = WebApplication.CreateBuilder();
             builder.WebHost.UseUrls("http://127.0.0.1:" + port);
             builder.Logging.SetMinimumLevel(LogLevel.Warning);
@@ -41,6 +41,7 @@ namespace MiriTro.Stubs {
             builder.Services.AddSingleton(new PrintingServiceStandIn(queueFolder, emptyWait));
             var app = builder.Build();
             ((IApplicationBuilder)app).UseSoapEndpoint<PrintingServiceStandIn>(Path, new SoapEncoderOptions(), SoapSerializer.DataContractSerializer);
+            app.MapPost(SignInStandIn.Path, signIn.Token);
             app.StartAsync().GetAwaiter().GetResult();
             return app;
         }

@@ -4,6 +4,7 @@
 // a user name and password are given, a login must use them, else any login passes.
 using System;
 using System.Buffers;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -33,6 +34,23 @@ namespace MiriTro.Stubs {
             return new SmtpServer.SmtpServer(options, services).StartAsync(stop);
         }
 
+        /// <summary>
+        /// Saves a received message as a new .eml file in the mail folder, headed by an X-Envelope-To
+        /// line with the envelope's recipients, and returns the file's name.
+        /// </summary>
+        internal static string SaveEml (string mailFolder, IEnumerable<string> recipients, ReadOnlySequence<byte> message) {
+            var name = DateTime.UtcNow.ToString("yyyyMMddHHmmssfff") + "-" + Guid.NewGuid().ToString("N") + ".eml";
+            var temporary = Path.Combine(mailFolder, name + ".part");
+            using (var file = File.Create(temporary)) {
+                file.Write(Encoding.ASCII.GetBytes("X-Envelope-To: " + string.Join(", ", recipients) + "\r\n"));
+                foreach (var segment in message) {
+                    file.Write(segment.Span);
+                }
+            }
+            File.Move(temporary, Path.Combine(mailFolder, name));
+            return name;
+        }
+
         private class EmlStore : MessageStore {
             private readonly string _mailFolder;
 
@@ -40,19 +58,10 @@ namespace MiriTro.Stubs {
                 _mailFolder = mailFolder;
             }
 
-            public override async Task<SmtpResponse> SaveAsync (ISessionContext context, IMessageTransaction transaction, ReadOnlySequence<byte> buffer, CancellationToken cancellationToken) {
-                var name = DateTime.UtcNow.ToString("yyyyMMddHHmmssfff") + "-" + Guid.NewGuid().ToString("N") + ".eml";
-                var temporary = Path.Combine(_mailFolder, name + ".part");
-                using (var file = File.Create(temporary)) {
-                    var envelope = Encoding.ASCII.GetBytes("X-Envelope-To: " + string.Join(", ", transaction.To.Select(x => x.User + "@" + x.Host)) + "\r\n");
-                    await file.WriteAsync(envelope, cancellationToken);
-                    foreach (var segment in buffer) {
-                        await file.WriteAsync(segment, cancellationToken);
-                    }
-                }
-                File.Move(temporary, Path.Combine(_mailFolder, name));
+            public override Task<SmtpResponse> SaveAsync (ISessionContext context, IMessageTransaction transaction, ReadOnlySequence<byte> buffer, CancellationToken cancellationToken) {
+                var name = SaveEml(_mailFolder, transaction.To.Select(x => x.User + "@" + x.Host), buffer);
                 Console.WriteLine("SMTP: message from " + transaction.From.User + "@" + transaction.From.Host + " saved as " + name);
-                return SmtpResponse.Ok;
+                return Task.FromResult(SmtpResponse.Ok);
             }
         }
 

@@ -12,6 +12,9 @@ using Xunit;
 namespace MiriTro.Tests {
     public class MailJobTests {
         private const string AddressRegex = @"^[^@\s]+@[^@\s]+$";
+        private const string OAuthClientID = "miritro";
+        private const string OAuthClientSecret = "oauth-secret";
+        private readonly int _soapPort = RunningProgram.FreePort();
 
         private static MailQueue Mail (long id, string to, int port) {
             return new MailQueue { ID = id, From = "shop@example.org", To = to, Subject = "Mail " + id, Body = "Body " + id, Host = "127.0.0.1", Port = port };
@@ -21,16 +24,15 @@ namespace MiriTro.Tests {
         /// Queues the mails at the printing-service stand-in, runs the program's mail cycle against
         /// it and the SMTP stand-in until every mail has an outcome, and returns the outcome lines.
         /// </summary>
-        private static string[] RunMailJob (string folder, int smtpPort, string emailValidationMode, string smtpUser, string smtpPassword, params MailQueue[] mails) {
+        private string[] RunMailJob (string folder, int smtpPort, string emailValidationMode, string smtpUser, string smtpPassword, params MailQueue[] mails) {
             var queue = Directory.CreateDirectory(Path.Combine(folder, "queue", "site1")).FullName;
             foreach (var mail in mails) {
                 File.WriteAllText(Path.Combine(queue, mail.ID.ToString("000") + ".json"), JsonConvert.SerializeObject(mail));
             }
-            var soapPort = RunningProgram.FreePort();
             var settings = new NameValueCollection {
                 { Constants.MailingServiceActiveParameter, "true" },
                 { Constants.PeripheralServiceActiveParameter, "false" },
-                { Constants.PrintingServiceAddressParameter, "http://127.0.0.1:" + soapPort + PrintingServiceStandIn.Path },
+                { Constants.PrintingServiceAddressParameter, "http://127.0.0.1:" + _soapPort + PrintingServiceStandIn.Path },
                 { Constants.OrgUnitUniqueIDParameter, "site1" },
                 { Constants.EmailValidationMode, emailValidationMode },
                 { Constants.MailRegexParameter, AddressRegex },
@@ -40,7 +42,7 @@ namespace MiriTro.Tests {
             var outcomes = Path.Combine(queue, "outcomes.log");
             Func<string[]> outcomeLines = () => File.Exists(outcomes) ? File.ReadAllLines(outcomes).Where(x => x.StartsWith("Mail ")).ToArray() : new string[0];
             using (var stop = new CancellationTokenSource()) {
-                var printingService = PrintingServiceStandIn.Start(Path.Combine(folder, "queue"), soapPort, TimeSpan.FromMilliseconds(200));
+                var printingService = PrintingServiceStandIn.Start(Path.Combine(folder, "queue"), _soapPort, TimeSpan.FromMilliseconds(200), new SignInStandIn(OAuthClientID, OAuthClientSecret));
                 var smtp = SmtpStandIn.Start(smtpPort, Path.Combine(folder, "mails"), smtpUser, smtpPassword, stop.Token);
                 try {
                     using (new RunningProgram(settings)) {
@@ -128,6 +130,29 @@ namespace MiriTro.Tests {
 
             Assert.Equal("Mail 1 (001.json) sent", outcomes[0]);
             Assert.StartsWith("Mail 2 (002.json) failed: ", outcomes[1]);
+            Assert.Equal("Mail 1", Assert.Single(Received(folder)).Subject);
+        }
+
+        [Fact]
+        public void MailWithOAuthClientLogsInWithItsTokenAndAWrongSecretIsReportedAsFailed () {
+            var folder = RunningProgram.TemporaryFolder();
+            var oauthSmtpPort = RunningProgram.FreePort();
+            var right = Mail(1, "anna@example.org", oauthSmtpPort);
+            var wrong = Mail(2, "anna@example.org", oauthSmtpPort);
+            foreach (var mail in new[] { right, wrong }) {
+                mail.OAuthTokenEndpoint = "http://127.0.0.1:" + _soapPort + SignInStandIn.Path;
+                mail.OAuthClientID = OAuthClientID;
+                mail.OAuthClientSecret = OAuthClientSecret;
+                mail.OAuthScope = "smtp";
+            }
+            wrong.OAuthClientSecret = "guess";
+
+            string[] outcomes;
+            using (OAuthSmtpStandIn.Start(oauthSmtpPort, Path.Combine(folder, "mails"))) {
+                outcomes = RunMailJob(folder, RunningProgram.FreePort(), "Microsoft", null, null, right, wrong);
+            }
+
+            Assert.Equal(new[] { "Mail 1 (001.json) sent", "Mail 2 (002.json) failed: The remote server returned an error: (400) Bad Request." }, outcomes);
             Assert.Equal("Mail 1", Assert.Single(Received(folder)).Subject);
         }
     }
