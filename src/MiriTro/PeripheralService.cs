@@ -71,11 +71,15 @@ namespace MiriTro {
 
         private void HandleCORS(HttpListenerContext ctx) {
             ctx.Response.StatusCode = 200;
-            ctx.Response.Headers.Add(accessControlAllowOrigin, ctx.Request.Headers.GetValues(origin).First());
-            var requestmethod = ctx.Request.Headers.GetValues(accessControlRequestMethod).FirstOrDefault();
+            var origins = ctx.Request.Headers.GetValues(origin);
+            if (origins != null && origins.Length != 0)
+                ctx.Response.Headers.Add(accessControlAllowOrigin, origins.First());
+            var requestmethods = ctx.Request.Headers.GetValues(accessControlRequestMethod);
+            var requestmethod = requestmethods == null ? null : requestmethods.FirstOrDefault();
             if (requestmethod != null)
                 ctx.Response.Headers.Add(accessControlAllowMethods, requestmethod);
-            var allowedheaders = string.Join(", ", ctx.Request.Headers.GetValues(accessControlRequestHeaders));
+            var requestheaders = ctx.Request.Headers.GetValues(accessControlRequestHeaders);
+            var allowedheaders = requestheaders == null ? null : string.Join(", ", requestheaders);
             if (!string.IsNullOrEmpty(allowedheaders))
                 ctx.Response.Headers.Add(accessControlAllowHeaders, allowedheaders
             );

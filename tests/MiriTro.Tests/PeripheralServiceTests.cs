@@ -109,6 +109,16 @@ namespace MiriTro.Tests {
             Assert.Equal("http://shop.example.org", response.Headers.GetValues("Access-Control-Allow-Origin").Single());
             Assert.Equal("POST", response.Headers.GetValues("Access-Control-Allow-Methods").Single());
             Assert.Equal("content-type, x-token", string.Join(", ", response.Headers.GetValues("Access-Control-Allow-Headers")));
+
+            var withoutRequestHeaders = new HttpRequestMessage(HttpMethod.Options, _service.Url + "printer/");
+            withoutRequestHeaders.Headers.Add("Origin", "http://shop.example.org");
+            withoutRequestHeaders.Headers.Add("Access-Control-Request-Method", "DELETE");
+
+            response = _service.Http.SendAsync(withoutRequestHeaders).Result;
+
+            Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+            Assert.Equal("DELETE", response.Headers.GetValues("Access-Control-Allow-Methods").Single());
+            Assert.False(response.Headers.Contains("Access-Control-Allow-Headers"));
         }
 
         [Fact]
