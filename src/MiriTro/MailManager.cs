@@ -76,8 +76,7 @@ namespace MiriTro {
                 if (MailQueue == null || MailQueue.To == null || MailQueue.From == null)
                     return false;
 			    ManagerBase.PerformanceLog("Validating Mail Address: " + (MailQueue != null ? MailQueue.To : "No MailQueue Object!"), 100);
-                var to = MailQueue.To;
-                var mailRecipients = to.Split(';');
+                var mailRecipients = MailQueue.To.Split(';');
                 foreach (var recipient in mailRecipients) {
                     MailAddress mail = new MailAddress(recipient.Trim());
                 }
@@ -183,7 +182,7 @@ namespace MiriTro {
 		}
 
 		private static string RequestOauthToken (string tokenEndpoint, string oauthClientID, string oauthClientSecret, string oauthScope) {
-			var request = (HttpWebRequest)WebRequest.Create(tokenEndpoint);
+			var request = WebRequest.Create(tokenEndpoint);
 			request.Method = "POST";
 			request.ContentType = "application/x-www-form-urlencoded";
 			string requestData = "client_id=" + Uri.EscapeDataString(oauthClientID);
