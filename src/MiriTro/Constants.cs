@@ -97,6 +97,7 @@ namespace MiriTro
 
         // Parameters for Peripheral service
         public const string PeripheralServiceUrlParameter = "PeripheralServiceUrl";
+        public const string PeripheralServiceAllowedOriginsParameter = "PeripheralServiceAllowedOrigins";
 
         // Parameters for printer send queue
         public const string PrinterConnectionTimeout = "PrinterConnectionTimeout";

@@ -11,6 +11,7 @@ using MiriTro.PrintingService;
 namespace MiriTro {
     public class PeripheralService {
         private readonly HttpListener _listener = new HttpListener();
+        private readonly string[] _allowedOrigins;
         const string origin = "Origin";
         const string accessControlRequestMethod = "Access-Control-Request-Method";
         const string accessControlRequestHeaders = "Access-Control-Request-Headers";
@@ -18,7 +19,7 @@ namespace MiriTro {
         const string accessControlAllowMethods = "Access-Control-Allow-Methods";
         const string accessControlAllowHeaders = "Access-Control-Allow-Headers";
 
-        public PeripheralService(string prefix) {
+        public PeripheralService(string prefix, string[] allowedOrigins) {
             if (!HttpListener.IsSupported)
                 throw new NotSupportedException("Operating System not supported");
             if (prefix == null)
@@ -26,6 +27,7 @@ namespace MiriTro {
             if (!prefix.EndsWith("/"))
                 prefix = prefix + "/";
             _listener.Prefixes.Add(prefix);
+            _allowedOrigins = allowedOrigins;
         }
         public void Start() {
             _listener.Start();
@@ -46,7 +48,7 @@ namespace MiriTro {
                             catch (Exception exc) {
                                 ctx.Response.StatusCode = 500;
                                 var origin = ctx.Request.Headers.GetValues("Origin");
-                                if (origin != null && origin.Length != 0 && ctx.Response.Headers.GetValues("Access-Control-Allow-Origin") == null) {
+                                if (origin != null && origin.Length != 0 && _allowedOrigins.Contains(origin.First()) && ctx.Response.Headers.GetValues("Access-Control-Allow-Origin") == null) {
                                     ctx.Response.Headers.Add("Access-Control-Allow-Origin", origin.First());
                                 }
                                 byte[] buff = Encoding.UTF8.GetBytes(exc.Message);
@@ -72,7 +74,7 @@ namespace MiriTro {
         private void HandleCORS(HttpListenerContext ctx) {
             ctx.Response.StatusCode = 200;
             var origins = ctx.Request.Headers.GetValues(origin);
-            if (origins != null && origins.Length != 0)
+            if (origins != null && origins.Length != 0 && _allowedOrigins.Contains(origins.First()))
                 ctx.Response.Headers.Add(accessControlAllowOrigin, origins.First());
             var requestmethods = ctx.Request.Headers.GetValues(accessControlRequestMethod);
             var requestmethod = requestmethods == null ? null : requestmethods.FirstOrDefault();
@@ -86,7 +88,11 @@ namespace MiriTro {
         }
 
         private void HandlePrinterRequest(HttpListenerContext ctx) {
-            
+            var origin = ctx.Request.Headers.GetValues("Origin");
+            if (origin != null && origin.Length != 0 && !_allowedOrigins.Contains(origin.First())) {
+                ctx.Response.StatusCode = 403;
+                return;
+            }
             ManagerBase.Log("Received Print Job from HTTP, Sending to Printer Queue", "Received Print Job", TraceEventType.Information);
             using (var str = new StreamReader(ctx.Request.InputStream, ctx.Request.ContentEncoding)) {
                 var data = str.ReadToEnd();
@@ -107,7 +113,6 @@ namespace MiriTro {
                     ManagerBase.LogException(exc);
                 }
             }
-            var origin = ctx.Request.Headers.GetValues("Origin");
             if (origin != null && origin.Length != 0) {
                 ctx.Response.Headers.Add(accessControlAllowOrigin, origin.First());
             }

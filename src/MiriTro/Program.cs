@@ -23,7 +23,7 @@ namespace MiriTro {
         public static void Run (NameValueCollection settings, CancellationToken stop) {
             PeripheralService peripheralService = null;
             if (bool.Parse(settings[Constants.PeripheralServiceActiveParameter])) {
-                peripheralService = new PeripheralService(settings[Constants.PeripheralServiceUrlParameter]);
+                peripheralService = new PeripheralService(settings[Constants.PeripheralServiceUrlParameter], (settings[Constants.PeripheralServiceAllowedOriginsParameter] ?? "").Split(';', StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries));
                 peripheralService.Start();
             }
             try {

@@ -26,7 +26,8 @@ namespace MiriTro.Tests {
             _program = new RunningProgram(new NameValueCollection {
                 { Constants.MailingServiceActiveParameter, "false" },
                 { Constants.PeripheralServiceActiveParameter, "true" },
-                { Constants.PeripheralServiceUrlParameter, Url }
+                { Constants.PeripheralServiceUrlParameter, Url },
+                { Constants.PeripheralServiceAllowedOriginsParameter, "http://shop.example.org" }
             });
             RunningProgram.WaitUntil(() => {
                 try {
@@ -50,11 +51,11 @@ namespace MiriTro.Tests {
             _service = service;
         }
 
-        private HttpResponseMessage PostPrintRequest (object request) {
+        private HttpResponseMessage PostPrintRequest (object request, string origin = "http://shop.example.org") {
             var message = new HttpRequestMessage(HttpMethod.Post, _service.Url + "printer/") {
                 Content = new StringContent(JsonConvert.SerializeObject(request), Encoding.UTF8, "application/json")
             };
-            message.Headers.Add("Origin", "http://shop.example.org");
+            message.Headers.Add("Origin", origin);
             return _service.Http.SendAsync(message).Result;
         }
 
@@ -119,6 +120,25 @@ namespace MiriTro.Tests {
             Assert.Equal(HttpStatusCode.OK, response.StatusCode);
             Assert.Equal("DELETE", response.Headers.GetValues("Access-Control-Allow-Methods").Single());
             Assert.False(response.Headers.Contains("Access-Control-Allow-Headers"));
+        }
+
+        [Fact]
+        public void AnOriginNotAllowedIsRefusedAndNotNamed () {
+            var device = Path.Combine(RunningProgram.TemporaryFolder(), "lp0");
+
+            var response = PostPrintRequest(new { Printer = new { IsNetworkPrinter = false, PrinterName = device }, Data = new byte[] { 1 } }, "http://other.example.org");
+
+            Assert.Equal(HttpStatusCode.Forbidden, response.StatusCode);
+            Assert.False(response.Headers.Contains("Access-Control-Allow-Origin"));
+            Assert.False(File.Exists(device));
+
+            var preflight = new HttpRequestMessage(HttpMethod.Options, _service.Url + "printer/");
+            preflight.Headers.Add("Origin", "http://other.example.org");
+            preflight.Headers.Add("Access-Control-Request-Method", "POST");
+
+            response = _service.Http.SendAsync(preflight).Result;
+
+            Assert.False(response.Headers.Contains("Access-Control-Allow-Origin"));
         }
 
         [Fact]
